@@ -1,0 +1,2 @@
+#:project ../src/TOHO.csproj
+new TOHO.Main().Load();

@@ -1,0 +1,4 @@
+namespace TOHO
+{
+    public static class Debugger { }
+}

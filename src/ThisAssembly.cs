@@ -1,7 +1,5 @@
 class ThisAssembly
 {
-    public ThisAssembly() { }
-
     public static class Git
     {
         public const bool IsDirty = true;
